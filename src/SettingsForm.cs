@@ -2,6 +2,7 @@ using System;
 using System.Windows.Forms;
 using System.Drawing;
 using Microsoft.Win32;
+using a;
 
 namespace App.Localization
 {

@@ -1,0 +1,41 @@
+using App;
+using App.Localization;
+using a;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace App.Tests
+{
+    public class TranslatorTests
+    {
+        [Fact]
+        public void TheSelectedLanguagePicksTheTable()
+        {
+            AppState.cf = 0;
+            Assert.Equal(SettingsStrings.hc(), Translator.Translate(SettingsStrings.ge()));
+            AppState.cf = 1;
+            Assert.Equal(SettingsStrings.hu(), Translator.Translate(SettingsStrings.ge()));
+            AppState.cf = 2;
+            Assert.Equal(SettingsStrings.ij(), Translator.Translate(SettingsStrings.ge()));
+        }
+
+        [Fact]
+        public void AnUnknownKeyOrLanguageGivesNull()
+        {
+            AppState.cf = 0;
+            Assert.Null(Translator.Translate(SettingsStrings.ew()));
+            AppState.cf = 3;
+            Assert.Null(Translator.Translate(SettingsStrings.ge()));
+        }
+
+        [Fact]
+        public void TranslateCurrentRepeatsTheLastRequestInTheLanguageNow()
+        {
+            AppState.cf = 0;
+            Translator.Translate(SettingsStrings.gi());
+            AppState.cf = 1;
+            Assert.Equal(SettingsStrings.ii(), Translator.TranslateCurrent());
+        }
+    }
+}
