@@ -8,7 +8,7 @@ namespace App
         /// <summary>
         /// The selected language, 0..2: SettingsForm's save sets it and Translator picks its table by it.
         /// </summary>
-        public static int cf;
+        public static int LanguageIndex;
 
         /// <summary>
         /// The main window, told by SettingsForm's save once every value is written.

@@ -14,7 +14,7 @@ namespace App.Localization
     {
         /// <summary>
         /// Ranges over 0..2 and follows the language radio buttons. Save copies the same number
-        /// into AppState.cf.
+        /// into AppState.LanguageIndex.
         /// </summary>
         private int languageIndex = 0;
         private System.ComponentModel.IContainer components;
@@ -240,23 +240,23 @@ namespace App.Localization
                 // Always within 0..9, so the load path can read it back.
                 rk.SetValue(SettingsStrings.jc(), levelTrackBar.Value, RegistryValueKind.DWord);
 
-                // With no language button checked, neither the value nor AppState.cf changes.
+                // With no language button checked, neither the value nor AppState.LanguageIndex changes.
                 if (language0RadioButton.Checked)
                 {
                     rk.SetValue(SettingsStrings.ex(), SettingsStrings.ey(), RegistryValueKind.String);
-                    AppState.cf = 0;
+                    AppState.LanguageIndex = 0;
                 }
                 else if (language1RadioButton.Checked)
                 {
                     rk.SetValue(SettingsStrings.ex(), SettingsStrings.ez(), RegistryValueKind.String);
-                    AppState.cf = 1;
+                    AppState.LanguageIndex = 1;
                 }
                 else if (language2RadioButton.Checked)
                 {
                     // Language 2 is written as a third string. On load it matches neither compared
                     // value, so it falls into the language-2 branch.
                     rk.SetValue(SettingsStrings.ex(), SettingsStrings.jd(), RegistryValueKind.String);
-                    AppState.cf = 2;
+                    AppState.LanguageIndex = 2;
                 }
 
                 rk.Close();

@@ -81,7 +81,7 @@ namespace App.Localization
 			lastKey = key;
 			lastArguments = Arguments;
 			// Only settings 0, 1 and 2 have a table. Any other value falls through to null.
-			if (AppState.cf == 0)
+			if (AppState.LanguageIndex == 0)
 			{
 				foreach (KeyValuePair<string, string> kvp in stringsLanguage0)
 				{
@@ -93,7 +93,7 @@ namespace App.Localization
 					}
 				}
 			}
-			else if (AppState.cf == 1)
+			else if (AppState.LanguageIndex == 1)
 			{
 				foreach (KeyValuePair<string, string> kvp in stringsLanguage1)
 				{
@@ -103,7 +103,7 @@ namespace App.Localization
 					}
 				}
 			}
-			else if (AppState.cf == 2)
+			else if (AppState.LanguageIndex == 2)
 			{
 				foreach (KeyValuePair<string, string> kvp in stringsLanguage2)
 				{

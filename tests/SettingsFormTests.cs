@@ -18,7 +18,7 @@ namespace App.Tests
         public SettingsFormTests()
         {
             Registry.CurrentUser.DeleteSubKeyTree(SettingsStrings.ew(), false);
-            AppState.cf = 0;
+            AppState.LanguageIndex = 0;
             AppState.cg = main;
             main.Show();
         }
@@ -122,7 +122,7 @@ namespace App.Tests
                 Assert.Equal(5, rk.GetValue(SettingsStrings.jc()));
                 Assert.Equal(SettingsStrings.ez(), rk.GetValue(SettingsStrings.ex()));
             }
-            Assert.Equal(1, AppState.cf);
+            Assert.Equal(1, AppState.LanguageIndex);
             Assert.Equal(SettingsStrings.hu(), main.Controls.OfType<Label>().Single().Text);
             Assert.True(form.IsDisposed);
         }

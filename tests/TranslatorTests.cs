@@ -12,29 +12,29 @@ namespace App.Tests
         [Fact]
         public void TheSelectedLanguagePicksTheTable()
         {
-            AppState.cf = 0;
+            AppState.LanguageIndex = 0;
             Assert.Equal(SettingsStrings.hc(), Translator.Translate(SettingsStrings.ge()));
-            AppState.cf = 1;
+            AppState.LanguageIndex = 1;
             Assert.Equal(SettingsStrings.hu(), Translator.Translate(SettingsStrings.ge()));
-            AppState.cf = 2;
+            AppState.LanguageIndex = 2;
             Assert.Equal(SettingsStrings.ij(), Translator.Translate(SettingsStrings.ge()));
         }
 
         [Fact]
         public void AnUnknownKeyOrLanguageGivesNull()
         {
-            AppState.cf = 0;
+            AppState.LanguageIndex = 0;
             Assert.Null(Translator.Translate(SettingsStrings.ew()));
-            AppState.cf = 3;
+            AppState.LanguageIndex = 3;
             Assert.Null(Translator.Translate(SettingsStrings.ge()));
         }
 
         [Fact]
         public void TranslateCurrentRepeatsTheLastRequestInTheLanguageNow()
         {
-            AppState.cf = 0;
+            AppState.LanguageIndex = 0;
             Translator.Translate(SettingsStrings.gi());
-            AppState.cf = 1;
+            AppState.LanguageIndex = 1;
             Assert.Equal(SettingsStrings.ii(), Translator.TranslateCurrent());
         }
     }
