@@ -13,6 +13,6 @@ namespace App
         /// <summary>
         /// The main window, told by SettingsForm's save once every value is written.
         /// </summary>
-        public static MainForm cg;
+        public static MainForm MainWindow;
     }
 }

@@ -40,7 +40,7 @@ namespace App
         /// <summary>
         /// Shows the last message again in the language selected now.
         /// </summary>
-        public void at()
+        public void ApplyLanguage()
         {
             messageLabel.Text = Translator.TranslateCurrent();
         }

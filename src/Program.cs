@@ -9,8 +9,8 @@ namespace App
         static void Main()
         {
             Application.EnableVisualStyles();
-            AppState.cg = new MainForm();
-            Application.Run(AppState.cg);
+            AppState.MainWindow = new MainForm();
+            Application.Run(AppState.MainWindow);
         }
     }
 }

@@ -262,7 +262,7 @@ namespace App.Localization
                 rk.Close();
                 // Called only after every value is written and the key closed, and skipped
                 // entirely when the key could not be opened.
-                AppState.cg.at();
+                AppState.MainWindow.ApplyLanguage();
             }
             else
             {

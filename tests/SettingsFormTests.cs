@@ -19,7 +19,7 @@ namespace App.Tests
         {
             Registry.CurrentUser.DeleteSubKeyTree(SettingsStrings.ew(), false);
             AppState.LanguageIndex = 0;
-            AppState.cg = main;
+            AppState.MainWindow = main;
             main.Show();
         }
 
