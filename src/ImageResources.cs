@@ -7,19 +7,19 @@ namespace a
     static class ImageResources
     {
         /// <summary>The Save/Cancel buttons' image while the pointer is on them.</summary>
-        public static Image be()
+        public static Image ButtonHoverImage()
         {
             return Blank(67, 31, Color.LightSteelBlue);
         }
 
         /// <summary>The Save/Cancel buttons' image.</summary>
-        public static Image bf()
+        public static Image ButtonImage()
         {
             return Blank(67, 31, Color.Silver);
         }
 
         /// <summary>The dialog's background.</summary>
-        public static Image bg()
+        public static Image DialogBackground()
         {
             return Blank(448, 436, Color.Gainsboro);
         }

@@ -278,13 +278,13 @@ namespace App.Localization
             Button c = (Button)sender;
             // MouseHover is also routed here, so the hover image is set again while the pointer
             // rests on the button.
-            c.BackgroundImage = ImageResources.be();
+            c.BackgroundImage = ImageResources.ButtonHoverImage();
         }
 
         private void button_MouseLeave(object sender, EventArgs e)
         {
             Button c = (Button)sender;
-            c.BackgroundImage = ImageResources.bf();
+            c.BackgroundImage = ImageResources.ButtonImage();
         }
         
         /// <summary>
@@ -697,7 +697,7 @@ namespace App.Localization
             this.generalTextBox.TabIndex = 30;
 
             this.saveButton.BackColor = Color.Transparent;
-            this.saveButton.BackgroundImage = ImageResources.bf();
+            this.saveButton.BackgroundImage = ImageResources.ButtonImage();
             this.saveButton.BackgroundImageLayout = ImageLayout.Stretch;
             this.saveButton.Cursor = Cursors.Hand;
             this.saveButton.FlatAppearance.BorderSize = 0;
@@ -717,7 +717,7 @@ namespace App.Localization
             this.saveButton.MouseHover += new EventHandler(button_MouseEnter);
 
             this.cancelButton.BackColor = Color.Transparent;
-            this.cancelButton.BackgroundImage = ImageResources.bf();
+            this.cancelButton.BackgroundImage = ImageResources.ButtonImage();
             this.cancelButton.BackgroundImageLayout = ImageLayout.Stretch;
             this.cancelButton.Cursor = Cursors.Hand;
             this.cancelButton.FlatAppearance.BorderSize = 0;
@@ -749,7 +749,7 @@ namespace App.Localization
             this.AutoScaleDimensions = new SizeF(6F, 13F);
             this.AutoScaleMode = AutoScaleMode.Font;
             this.BackColor = Color.Black;
-            this.BackgroundImage = ImageResources.bg();
+            this.BackgroundImage = ImageResources.DialogBackground();
             this.BackgroundImageLayout = ImageLayout.Stretch;
             this.ClientSize = new Size(448, 436);
             this.Controls.Add(this.titleLabel);
