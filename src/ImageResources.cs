@@ -2,7 +2,7 @@
 // colour at the size it is drawn, so that the black captions and the flat buttons can be seen.
 using System.Drawing;
 
-namespace a
+namespace App.Localization
 {
     static class ImageResources
     {
