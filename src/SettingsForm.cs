@@ -68,7 +68,7 @@ namespace App.Localization
                     // int.Parse throws on a non-numeric value, which stops the rest of the load.
                     int autoUpdate = int.Parse(rk.GetValue(SettingsStrings.iy()).ToString());
                     // Any nonzero stored value counts as enabled.
-                    autoUpdateCheckBox.Checked = (autoUpdate != 0) ? true : false;
+                    autoUpdateCheckBox.Checked = autoUpdate != 0;
                 }
 
                 if (rk.GetValue(SettingsStrings.iz()) != null)
@@ -110,13 +110,13 @@ namespace App.Localization
                 if (rk.GetValue(SettingsStrings.ja()) != null)
                 {
                     int autoPlay = int.Parse(rk.GetValue(SettingsStrings.ja()).ToString());
-                    autoPlayCheckBox.Checked = (autoPlay != 0) ? true : false;
+                    autoPlayCheckBox.Checked = autoPlay != 0;
                 }
 
                 if (rk.GetValue(SettingsStrings.jb()) != null)
                 {
                     int autoHide = int.Parse(rk.GetValue(SettingsStrings.jb()).ToString());
-                    autoHideCheckBox.Checked = (autoHide != 0) ? true : false;
+                    autoHideCheckBox.Checked = autoHide != 0;
                 }
 
                 if (rk.GetValue(SettingsStrings.jc()) != null)
